@@ -1,5 +1,7 @@
 using AddressValidation.DataLayer;
 using AddressValidation.DataLayer.Entities;
+using Dapper;
+using Microsoft.Data.Sqlite;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace AddressValidation.Tests
@@ -7,11 +9,11 @@ namespace AddressValidation.Tests
     [TestClass]
     public class TestDataLayer
     {
+        private static readonly SqliteConnection Connection = new SqliteConnection("Data Source=AddressValidation.db");
+
         [TestMethod]
         public void TestInsertIntoContact() 
         {
-            // Passes when AddContact does not throw. There is no assertion, and the row is not
-            // removed, so each run adds another contact.
             ContactDbManager.AddContact(new ContactInfo
             {
                 Address1 = "a",
@@ -29,14 +31,17 @@ namespace AddressValidation.Tests
                 State = string.Empty,
                 Zip = string.Empty
             });
+            Assert.AreEqual(1, Connection.Execute("DELETE FROM Contact WHERE Address1 = @Address1 AND Address2 = @Address2", new { Address1 = "a", Address2 = "b" }));
         }
 
         [TestMethod]
         public void TestInitMasterTable()
         {
-            // Only checks that initialization does not throw; nothing is asserted about the
-            // resulting table.
             ContactDbManager.InitMasterTable();
+            using (System.Data.IDataReader reader = Connection.ExecuteReader("SELECT * FROM Contact"))
+            {
+                Assert.AreEqual(14, reader.FieldCount);
+            }
         }
     }
 }
